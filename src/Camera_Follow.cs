@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public partial class Camera_Follow : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    void Update()
+    {
+         // Camera sits at the player's position minus offset, recomputed every frame.
+         transform.position = playerPos.position - offset;
+    }
+}
