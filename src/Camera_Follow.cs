@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Camera_Follow : MonoBehaviour
 {
+    public Transform playerPos;
+    public Vector3 offset;
     // Start is called before the first frame update
     void Start()
     {

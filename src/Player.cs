@@ -6,6 +6,8 @@ public partial class Player : MonoBehaviour
     public float gravity = 10.0f;
     public float maxSpeed = 30.0f;
     public float force = 20.0f;
+    Rigidbody rb;
+    float moveX, moveZ;
     // Start is called before the first frame update
     void Start()
     {

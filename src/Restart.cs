@@ -3,6 +3,7 @@ using UnityEngine.SceneManagement;
 
 public partial class Restart : MonoBehaviour
 {
+    BoxCollider collider;
     // Start is called before the first frame update
     void Start()
     {
