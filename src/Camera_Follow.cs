@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Camera_Follow : MonoBehaviour
+public class Camera_Follow : MonoBehaviour
 {
     public Transform playerPos;
     public Vector3 offset;

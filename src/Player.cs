@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Player : MonoBehaviour
+public class Player : MonoBehaviour
 { 
 
     public float gravity = 10.0f;

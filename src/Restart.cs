@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
-public partial class Restart : MonoBehaviour
+public class Restart : MonoBehaviour
 {
     BoxCollider collider;
     // Start is called before the first frame update
